@@ -76,24 +76,24 @@ namespace Android.Runtime {
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature)
 		{
-			IntPtr env = JavaVM.Env;
-			IntPtr n = global::System.Runtime.InteropServices.Marshal.StringToCoTaskMemUTF8 (name);
-			IntPtr s = global::System.Runtime.InteropServices.Marshal.StringToCoTaskMemUTF8 (signature);
-			try {
-				return Checked (env, ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) Fn (env, 33)) (env, kls, n, s));
-			} finally {
-				global::System.Runtime.InteropServices.Marshal.FreeCoTaskMem (n);
-				global::System.Runtime.InteropServices.Marshal.FreeCoTaskMem (s);
-			}
+			return MemberID (33, kls, name, signature);
 		}
 
 		internal static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature)
+		{
+			return MemberID (113, kls, name, signature);
+		}
+
+		/// <summary>
+		/// GetMethodID or GetStaticMethodID, by their index in the function table.
+		/// </summary>
+		static IntPtr MemberID (int index, IntPtr kls, string name, string signature)
 		{
 			IntPtr env = JavaVM.Env;
 			IntPtr n = global::System.Runtime.InteropServices.Marshal.StringToCoTaskMemUTF8 (name);
 			IntPtr s = global::System.Runtime.InteropServices.Marshal.StringToCoTaskMemUTF8 (signature);
 			try {
-				return Checked (env, ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) Fn (env, 113)) (env, kls, n, s));
+				return Checked (env, ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) Fn (env, index)) (env, kls, n, s));
 			} finally {
 				global::System.Runtime.InteropServices.Marshal.FreeCoTaskMem (n);
 				global::System.Runtime.InteropServices.Marshal.FreeCoTaskMem (s);

@@ -12,7 +12,6 @@ namespace Java.Util {
 		{
 		}
 
-		[Register ("run", "()V", "GetRunHandler")]
 		public abstract void Run ();
 	}
 }

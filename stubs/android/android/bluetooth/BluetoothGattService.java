@@ -1,24 +1,16 @@
 /* Stand-in for the Android platform's android.bluetooth.BluetoothGattService. */
 package android.bluetooth;
 
-import java.util.ArrayList;
+import java.util.Arrays;
 import java.util.List;
 import java.util.UUID;
 
 public class BluetoothGattService {
 
-    private final UUID uuid;
-    private final List<BluetoothGattCharacteristic> characteristics = new ArrayList<>();
+    private final List<BluetoothGattCharacteristic> characteristics;
 
-    BluetoothGattService(UUID uuid, BluetoothGattCharacteristic... characteristics) {
-        this.uuid = uuid;
-        for (BluetoothGattCharacteristic characteristic : characteristics) {
-            this.characteristics.add(characteristic);
-        }
-    }
-
-    UUID getUuid() {
-        return uuid;
+    BluetoothGattService(BluetoothGattCharacteristic... characteristics) {
+        this.characteristics = Arrays.asList(characteristics);
     }
 
     public BluetoothGattCharacteristic getCharacteristic(UUID uuid) {

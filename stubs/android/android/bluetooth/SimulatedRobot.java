@@ -1,9 +1,9 @@
 /*
  * Stand-in for the device: the toy robot at one Bluetooth address, simulated. Its UART
- * characteristic ffe1 takes one ASCII packet a write: "M" toggles the mode, "D<n>" sets dance n,
- * "P<x>" appends a program step, "R" runs the program, "S" stops it and clears it. After each
- * packet ffe1 holds the robot's status, which a read of ffe1 also returns; the Device Information
- * firmware revision 2a26 reads "1.0".
+ * characteristic ffe1 (service ffe0) takes one ASCII packet a write: "M" toggles the mode, "D<n>"
+ * sets dance n, "P<x>" appends a program step, "R" runs the program, "S" stops it and clears it.
+ * After each packet ffe1 holds the robot's status, which a read of ffe1 also returns; the firmware
+ * revision 2a26 (service Device Information, 180a) reads "1.0".
  */
 package android.bluetooth;
 
@@ -16,10 +16,8 @@ import java.util.UUID;
 
 final class SimulatedRobot {
 
-    static final UUID UART_SERVICE = UUID.fromString("0000ffe0-0000-1000-8000-00805f9b34fb");
-    static final UUID UART = UUID.fromString("0000ffe1-0000-1000-8000-00805f9b34fb");
-    static final UUID DEVICE_INFORMATION = UUID.fromString("0000180a-0000-1000-8000-00805f9b34fb");
-    static final UUID FIRMWARE_REVISION = UUID.fromString("00002a26-0000-1000-8000-00805f9b34fb");
+    private static final UUID UART = UUID.fromString("0000ffe1-0000-1000-8000-00805f9b34fb");
+    private static final UUID FIRMWARE_REVISION = UUID.fromString("00002a26-0000-1000-8000-00805f9b34fb");
 
     /** One robot an address, kept for the process. */
     private static final Map<String, SimulatedRobot> ROBOTS = new HashMap<>();
@@ -30,8 +28,8 @@ final class SimulatedRobot {
 
     private final BluetoothGattCharacteristic uart = new BluetoothGattCharacteristic(UART);
     private final List<BluetoothGattService> services = Arrays.asList(
-            new BluetoothGattService(UART_SERVICE, uart),
-            new BluetoothGattService(DEVICE_INFORMATION, new BluetoothGattCharacteristic(FIRMWARE_REVISION)));
+            new BluetoothGattService(uart),
+            new BluetoothGattService(new BluetoothGattCharacteristic(FIRMWARE_REVISION)));
 
     private String last = "";
     private int mode;
