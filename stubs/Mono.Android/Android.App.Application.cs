@@ -13,7 +13,7 @@ namespace Android.App {
 			get {
 				if (context == null) {
 					IntPtr kls = JNIEnv.ClassRef ("android/content/Context");
-					IntPtr ctor = JNIEnv.GetMethodID (kls, "<init>", "()V");
+					IntPtr ctor = JNIEnv.MethodRef ("android/content/Context", "<init>", "()V");
 					var created = new global::Android.Content.Context (JNIEnv.StartCreateInstance (kls, ctor), JniHandleOwnership.TransferLocalRef);
 					JNIEnv.FinishCreateInstance (created.Handle, kls, ctor);
 					context = created;

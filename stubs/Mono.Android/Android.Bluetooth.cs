@@ -28,16 +28,13 @@ namespace Android.Bluetooth {
 		{
 		}
 
-		static IntPtr id_getValue;
-
 		/// <summary>
 		/// The characteristic's value as last read or notified.
 		/// </summary>
 		[Register ("getValue", "()[B", "")]
 		public byte[] GetValue ()
 		{
-			if (id_getValue == IntPtr.Zero)
-				id_getValue = JNIEnv.GetMethodID (JNIEnv.ClassRef ("android/bluetooth/BluetoothGattCharacteristic"), "getValue", "()[B");
+			IntPtr id_getValue = JNIEnv.MethodRef ("android/bluetooth/BluetoothGattCharacteristic", "getValue", "()[B");
 			return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_getValue), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 	}

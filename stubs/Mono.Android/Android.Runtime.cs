@@ -99,9 +99,10 @@ namespace Android.Runtime {
 				return null;
 			var items = new List<T> ();
 			int size = JNIEnv.CallIntMethod (handle, JNIEnv.MethodRef ("java/util/List", "size", "()I"));
+			IntPtr get = JNIEnv.MethodRef ("java/util/List", "get", "(I)Ljava/lang/Object;");
 			for (int i = 0; i < size; i++) {
 				JValue index = new JValue (i);
-				IntPtr item = JNIEnv.CallObjectMethod (handle, JNIEnv.MethodRef ("java/util/List", "get", "(I)Ljava/lang/Object;"), &index);
+				IntPtr item = JNIEnv.CallObjectMethod (handle, get, &index);
 				items.Add ((T) JNIEnv.FromLocalRef (item, typeof (T)));
 			}
 			JNIEnv.Release (handle, transfer);
@@ -115,12 +116,15 @@ namespace Android.Runtime {
 		{
 			if (items == null)
 				return IntPtr.Zero;
-			IntPtr list = JNIEnv.StartCreateInstance (JNIEnv.ClassRef ("java/util/ArrayList"), JNIEnv.MethodRef ("java/util/ArrayList", "<init>", "()V"));
-			JNIEnv.FinishCreateInstance (list, JNIEnv.ClassRef ("java/util/ArrayList"), JNIEnv.MethodRef ("java/util/ArrayList", "<init>", "()V"));
+			IntPtr kls = JNIEnv.ClassRef ("java/util/ArrayList");
+			IntPtr ctor = JNIEnv.MethodRef ("java/util/ArrayList", "<init>", "()V");
+			IntPtr list = JNIEnv.StartCreateInstance (kls, ctor);
+			JNIEnv.FinishCreateInstance (list, kls, ctor);
+			IntPtr add = JNIEnv.MethodRef ("java/util/List", "add", "(Ljava/lang/Object;)Z");
 			foreach (T item in items) {
 				IntPtr element = JNIEnv.ToLocalRef (item);
 				JValue value = new JValue (element);
-				JNIEnv.CallBooleanMethod (list, JNIEnv.MethodRef ("java/util/List", "add", "(Ljava/lang/Object;)Z"), &value);
+				JNIEnv.CallBooleanMethod (list, add, &value);
 				JNIEnv.DeleteLocalRef (element);
 			}
 			return list;

@@ -79,9 +79,12 @@ namespace Android.Runtime {
 			return MemberID (33, kls, name, signature);
 		}
 
-		internal static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature)
+		/// <summary>
+		/// A static method's ID, looked up once like MethodRef's.
+		/// </summary>
+		internal static IntPtr StaticMethodRef (string classname, string name, string signature)
 		{
-			return MemberID (113, kls, name, signature);
+			return methods.GetOrAdd ("static " + classname + "." + name + signature, key => MemberID (113, ClassRef (classname), name, signature));
 		}
 
 		/// <summary>

@@ -132,7 +132,7 @@ namespace Android.Runtime {
 			try {
 				JValue arg = new JValue (names);
 				return JNIEnv.CallStaticObjectMethod (JNIEnv.ClassRef ("mono/android/CallbackProxy"),
-						JNIEnv.GetStaticMethodID (JNIEnv.ClassRef ("mono/android/CallbackProxy"), "create", "([Ljava/lang/String;)Ljava/lang/Object;"), &arg);
+						JNIEnv.StaticMethodRef ("mono/android/CallbackProxy", "create", "([Ljava/lang/String;)Ljava/lang/Object;"), &arg);
 			} finally {
 				JNIEnv.DeleteLocalRef (names);
 			}

@@ -17,7 +17,7 @@ namespace Android.Runtime {
 		{
 			JValue arg = new JValue (handle);
 			return JNIEnv.CallStaticIntMethod (JNIEnv.ClassRef ("java/lang/System"),
-					JNIEnv.GetStaticMethodID (JNIEnv.ClassRef ("java/lang/System"), "identityHashCode", "(Ljava/lang/Object;)I"), &arg);
+					JNIEnv.StaticMethodRef ("java/lang/System", "identityHashCode", "(Ljava/lang/Object;)I"), &arg);
 		}
 
 		internal static void Add (IJavaObject peer, bool strong)
