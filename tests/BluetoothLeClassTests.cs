@@ -183,6 +183,17 @@ namespace RobotLib.Tests {
 
 			robot.Close ();
 			Assert.Null (robot.SupportedGattServices);
+
+			// After Close, a new connection's services are there when ServiceDiscover comes, even
+			// where its callbacks run before Connect has returned; that happens now and then, so
+			// the reconnection is repeated.
+			var services = new BlockingCollection<int> ();
+			robot.ServiceDiscover += (sender, e) => services.Add (robot.SupportedGattServices?.Count ?? 0);
+			for (int i = 0; i < 30; i++) {
+				Assert.True (robot.Connect ("00:11:22:AA:BB:08"));
+				Assert.Equal (2, Next (services));
+				robot.Close ();
+			}
 		}
 
 		[Fact]

@@ -80,6 +80,9 @@ public class BluetoothLeClass {
         @Override
         public void onConnectionStateChange(BluetoothGatt gatt, int status, int newState) {
             if (newState == BluetoothProfile.STATE_CONNECTED) {
+                // This can come before connectGatt() has returned in connect(), and the listeners
+                // call back into this class for the connection's GATT.
+                mBluetoothGatt = gatt;
                 OnConnectListener listener = mOnConnectListener;
                 if (listener != null) {
                     listener.onConnect(gatt);
