@@ -181,14 +181,23 @@ namespace RobotLib.Tests {
 			Assert.Equal (0, disconnect.P1);
 			Assert.Equal (0, disconnect.P2);
 
+			// A disconnected robot gets no packet; Connect takes the same connection up again.
+			var services = new BlockingCollection<int> ();
+			var reads = new BlockingCollection<string> ();
+			robot.ServiceDiscover += (sender, e) => services.Add (robot.SupportedGattServices?.Count ?? 0);
+			robot.CharacteristicRead += (sender, e) => reads.Add (Text (e.P1));
+			robot.WriteData (Encoding.ASCII.GetBytes ("D7"));
+			Assert.True (robot.Connect ("00:11:22:AA:BB:08"));
+			Assert.Equal (2, Next (services));
+			robot.ReadData ();
+			Assert.Equal ("last= mode=0 dance=0 steps=0 running=0", Next (reads));
+
 			robot.Close ();
 			Assert.Null (robot.SupportedGattServices);
 
 			// After Close, a new connection's services are there when ServiceDiscover comes, even
 			// where its callbacks run before Connect has returned; that happens now and then, so
 			// the reconnection is repeated.
-			var services = new BlockingCollection<int> ();
-			robot.ServiceDiscover += (sender, e) => services.Add (robot.SupportedGattServices?.Count ?? 0);
 			for (int i = 0; i < 30; i++) {
 				Assert.True (robot.Connect ("00:11:22:AA:BB:08"));
 				Assert.Equal (2, Next (services));

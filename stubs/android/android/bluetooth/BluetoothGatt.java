@@ -1,7 +1,8 @@
 /*
  * Stand-in for the Android platform's android.bluetooth.BluetoothGatt: a GATT client of one
  * simulated robot. As on Android, every request answers through the callback asynchronously, and
- * all callbacks run in order on one background thread; none arrives after close().
+ * all callbacks run in order on one background thread; none arrives after close(). Reads and
+ * writes fail while the robot is not connected.
  */
 package android.bluetooth;
 
@@ -29,6 +30,7 @@ public final class BluetoothGatt {
     private final SimulatedRobot robot;
     private final BluetoothGattCallback callback;
     private final Set<UUID> notifying = ConcurrentHashMap.newKeySet();
+    private volatile boolean connected;
     private volatile boolean discovered;
     private volatile boolean closed;
 
@@ -38,12 +40,18 @@ public final class BluetoothGatt {
     }
 
     public boolean connect() {
-        post(() -> callback.onConnectionStateChange(this, GATT_SUCCESS, BluetoothProfile.STATE_CONNECTED));
+        post(() -> {
+            connected = true;
+            callback.onConnectionStateChange(this, GATT_SUCCESS, BluetoothProfile.STATE_CONNECTED);
+        });
         return true;
     }
 
     public void disconnect() {
-        post(() -> callback.onConnectionStateChange(this, GATT_SUCCESS, BluetoothProfile.STATE_DISCONNECTED));
+        post(() -> {
+            connected = false;
+            callback.onConnectionStateChange(this, GATT_SUCCESS, BluetoothProfile.STATE_DISCONNECTED);
+        });
     }
 
     public void close() {
@@ -73,6 +81,9 @@ public final class BluetoothGatt {
     }
 
     public boolean readCharacteristic(BluetoothGattCharacteristic characteristic) {
+        if (!connected) {
+            return false;
+        }
         post(() -> {
             characteristic.setValue(robot.read(characteristic));
             callback.onCharacteristicRead(this, characteristic, GATT_SUCCESS);
@@ -82,6 +93,9 @@ public final class BluetoothGatt {
 
     /** Sends the characteristic's value, as it is now, to the robot as one packet. */
     public boolean writeCharacteristic(BluetoothGattCharacteristic characteristic) {
+        if (!connected) {
+            return false;
+        }
         byte[] packet = characteristic.getValue();
         post(() -> {
             robot.receive(packet);
