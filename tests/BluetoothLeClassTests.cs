@@ -105,10 +105,13 @@ namespace RobotLib.Tests {
 
 			robot.Do_command (new [] { "D1", "M", "D9", "D2" });
 			robot.RemoveCmd ("D9");
+			// A write sets the value of the characteristic that a notification's handler then
+			// reads, so SendData sends its packet between two of the timer's, not beside one.
+			var seen = new List<string> { Next (statuses) };
 			robot.SendData ();
 
-			var lasts = Until (statuses, "last=D2 ").Select (status => status.Split (' ') [0]);
-			Assert.Equal (new [] { "last=D1", "last=M", "last=D2" }, lasts);
+			seen.AddRange (Until (statuses, "last=D2 "));
+			Assert.Equal (new [] { "last=D1", "last=M", "last=D2" }, seen.Select (status => status.Split (' ') [0]));
 		}
 
 		[Fact]
