@@ -39,8 +39,8 @@ namespace Com.Example.Torranix.Evolib2018 {
 		/// </summary>
 		[global::Android.Runtime.Register ("VERSION_NAME")]
 		public const string VersionName = "1.0";
-		internal static new nint java_class_handle;
-		internal static new nint class_ref {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
 			get {
 				// FindClass fills java_class_handle on first use and returns that cached reference
 				// afterwards.
@@ -48,7 +48,7 @@ namespace Com.Example.Torranix.Evolib2018 {
 			}
 		}
 
-		protected override nint ThresholdClass {
+		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
 		}
 
@@ -56,7 +56,7 @@ namespace Com.Example.Torranix.Evolib2018 {
 			get { return typeof (BuildConfig); }
 		}
 
-		internal BuildConfig (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		internal BuildConfig (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 
 		static IntPtr id_ctor;
