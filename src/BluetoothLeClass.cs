@@ -1804,11 +1804,11 @@ namespace Com.Example.Torranix.Evolib2018 {
 		[global::Android.Runtime.Register ("com/example/torranix/evolib2018/BluetoothLeClass$timerTask", DoNotGenerateAcw=true)]
 		public class TimerTask : global::Java.Util.TimerTask {
 			/// <summary>
-			/// new hides the class handle inherited from the Java.Util.TimerTask binding, so
-			/// lookups and dispatch use this nested Java class.
+			/// The class handle of the nested Java class timerTask: lookups and dispatch use it, not
+			/// java.util.TimerTask.
 			/// </summary>
-			internal static new IntPtr java_class_handle;
-			internal static new IntPtr class_ref {
+			internal static IntPtr java_class_handle;
+			internal static IntPtr class_ref {
 				get {
 					return JNIEnv.FindClass ("com/example/torranix/evolib2018/BluetoothLeClass$timerTask", ref java_class_handle);
 				}

@@ -39,8 +39,8 @@ namespace Com.Example.Torranix.Evolib2018 {
 		/// </summary>
 		[global::Android.Runtime.Register ("VERSION_NAME")]
 		public const string VersionName = "1.0";
-		internal static new IntPtr java_class_handle;
-		internal static new IntPtr class_ref {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
 			get {
 				// FindClass fills java_class_handle on first use and returns that cached reference
 				// afterwards.
