@@ -182,8 +182,7 @@ namespace Com.Example.Torranix.Evolib2018 {
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The Java string is read into a managed string without taking ownership, and the
 			// managed result goes back to Java as a boolean.
-			bool __ret = __this.Connect (p0);
-			return __ret;
+			return __this.Connect (p0);
 		}
 #pragma warning restore 0169
 
@@ -492,8 +491,7 @@ namespace Com.Example.Torranix.Evolib2018 {
 		static bool n_Initialize (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Example.Torranix.Evolib2018.BluetoothLeClass __this = global::Java.Lang.Object.GetObject<global::Com.Example.Torranix.Evolib2018.BluetoothLeClass> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Initialize ();
-			return __ret;
+			return __this.Initialize ();
 		}
 #pragma warning restore 0169
 
@@ -883,8 +881,7 @@ namespace Com.Example.Torranix.Evolib2018 {
 			global::Com.Example.Torranix.Evolib2018.BluetoothLeClass __this = global::Java.Lang.Object.GetObject<global::Com.Example.Torranix.Evolib2018.BluetoothLeClass> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The managed override's sbyte is returned to Java unchanged as a Java byte.
-			sbyte __ret = __this.StringToAscii (p0);
-			return __ret;
+			return __this.StringToAscii (p0);
 		}
 #pragma warning restore 0169
 
